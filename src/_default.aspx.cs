@@ -10,7 +10,7 @@ namespace WebApplication6
         {
         }
 
-        protected async void btnInsert_Click(object sender, EventArgs e)
+        protected void btnInsert_Click(object sender, EventArgs e)
         {
             string sUrl = Environment.GetEnvironmentVariable("LogicAppURL");
             using (var client = new HttpClient())
@@ -23,7 +23,7 @@ namespace WebApplication6
                 // the header becomes plain application/json.
                 requestContent.Headers.ContentType.CharSet = string.Empty;
                 requestContent.Headers.ContentType.MediaType = "application/json";
-                var response = await client.PostAsync(sUrl, requestContent);
+                var response = client.PostAsync(sUrl, requestContent).Result;
             }
 
             // Set once the using block ends, whatever status the response carried.
