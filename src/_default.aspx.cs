@@ -24,9 +24,10 @@ namespace WebApplication6
                 requestContent.Headers.ContentType.CharSet = string.Empty;
                 requestContent.Headers.ContentType.MediaType = "application/json";
                 var response = client.PostAsync(sUrl, requestContent).Result;
+                response.EnsureSuccessStatusCode();
             }
 
-            // Set once the using block ends, whatever status the response carried.
+            // Set once the post has succeeded; an error status throws above.
             lblMessage.Text = "Data Inserted!!! Check Azure Function & Azure Logic Apps";
         }
     }
