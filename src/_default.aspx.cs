@@ -17,8 +17,8 @@ namespace WebApplication6
             {
                 // Serializes an anonymous object, producing {"sentimentText":"..."}; the JSON
                 // property name must match what the endpoint expects.
-                string json = JsonSerializer.Serialize(new { sentimentText = txtSampleText.Text });
-                var requestContent = new StringContent(json);
+                string sentimentText = JsonSerializer.Serialize(new { sentimentText = txtSampleText.Text });
+                var requestContent = new StringContent(sentimentText);
                 // Clearing CharSet drops the "charset=utf-8" parameter that StringContent adds, so
                 // the header becomes plain application/json.
                 requestContent.Headers.ContentType.CharSet = string.Empty;
